@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Microsoft.Dss.ServiceModel.Dssp;
-using Robotics.Proxy;
 
 namespace Robotics.Proxy.Example
 {

@@ -138,8 +138,6 @@ namespace Microsoft.Dss.ServiceModel.Dssp
     /// An operation: a request body and the port its answer is posted to
     /// </summary>
     public class DsspOperation<TBody, TResponse>
-        where TBody : new()
-        where TResponse : new()
     {
         private TBody _Body;
         private TResponse _ResponsePort;

@@ -1,10 +1,8 @@
-using System;
 using System.IO;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Microsoft.Dss.Core;
 using Microsoft.Dss.ServiceModel.Dssp;
-using Robotics.Proxy;
 using Xunit;
 
 namespace Robotics.Proxy.Tests

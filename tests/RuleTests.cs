@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Microsoft.Dss.Core;
-using Robotics.Proxy;
 using Xunit;
 
 namespace Robotics.Proxy.Tests
